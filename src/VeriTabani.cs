@@ -2,6 +2,7 @@ using System;
 using System.Web;
 using System.Data;
 using System.Data.SqlClient;
+using System.Configuration;
 
 namespace TEST
 {
@@ -12,7 +13,7 @@ namespace TEST
         /// </summary>
         public SqlConnection Baglan()
         {
-            string connectionString = String.Format("Data Source=db-server.example;Initial Catalog=TIGER;Persist Security Info=True;User ID=sa;Password=<password>");
+            string connectionString = ConfigurationManager.ConnectionStrings["TIGER"].ConnectionString;
             SqlConnection Baglantimiz = new SqlConnection(connectionString);
             Baglantimiz.Open();
             return Baglantimiz;
